@@ -1,0 +1,6 @@
+namespace ConsoleApp1
+{
+    class ConsoeWriteline
+    {
+    }
+}

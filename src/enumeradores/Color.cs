@@ -1,0 +1,9 @@
+namespace ConsoleApp1
+{
+    enum Color
+    {
+        Blanco,
+        Azul,
+        Gris
+    }
+}

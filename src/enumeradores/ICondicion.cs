@@ -1,0 +1,7 @@
+namespace ConsoleApp1
+{
+    public interface ICondicion<T>
+    {
+        bool cumpleCondicion(T p);
+    }
+}

@@ -1,0 +1,9 @@
+namespace ConsoleApp1
+{
+    enum Tamanio
+    {
+        Pequenio,
+        Mediano,
+        Grande
+    }
+}
