@@ -2,9 +2,9 @@ using System.Collections.Generic;
 
 namespace ConsoleApp1
 {
-    class FiltroMejorado
+    class FiltroMejorado : IFiltro<Producto>
     {
-        public List<Producto> filtrar(List<Producto> productos, ICondicion<Producto> condicion)
+        public List<Producto> Filtrar(List<Producto> productos, ICondicion<Producto> condicion)
         {
             List<Producto> resultado = new List<Producto>();
             foreach (Producto p in productos)
