@@ -20,6 +20,12 @@ namespace ConsoleApp1
             {
                 Console.WriteLine("el producto es:" +prod.nombre);
             }
+            IFiltro<Producto> filtro = new FiltroMejorado();
+            ICondicion<Producto> cond = new CondicionAnd<Producto>(new CondicionColor(Color.Azul), new CondicionTamanio(Tamanio.Mediano));
+            foreach (Producto prod in filtro.Filtrar(productos, cond))
+            {
+                Console.WriteLine("el producto filtrado es:" +prod.nombre);
+            }
             Console.ReadKey();
         }
     }
