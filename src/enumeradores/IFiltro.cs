@@ -4,6 +4,6 @@ namespace ConsoleApp1
 {
     public interface IFiltro<t>
     {
-        List<t> Filtrar(List<t> Producto, ICondicion<t> cond);
+        List<t> Filtrar(List<t> productos, ICondicion<t> cond);
     }
 }
